@@ -1,0 +1,13 @@
+namespace IKCOM
+{
+    public class DisplayColorInfo
+    {
+        /// <summary>
+        /// Maps one user to the colour and identity shown for their markups.
+        /// </summary>
+        public string UserID { get; set; }
+        public string DisplayColor { get; set; }
+        public string Department { get; set; }
+        public string UserName { get; set; }
+    }
+}
