@@ -21,16 +21,12 @@ namespace IKCOM.Example
                 new MarkupItemEx { ID = "M2", PageNumber = startPage, Data = "arrow", MarkupInfoID = set.MarkupInfoID }
             };
 
+            Console.WriteLine($"{set.UserName} on {host.HostName}:{port}, start page {startPage}");
             var page = new MarkupPageItem { PageNumber = startPage };
             foreach (MarkupItem item in set.MarkupList)
             {
-                page.DisplayColorItems.Add(new SetColorMarkupItem { markupID = item.ID, DisplayColor = set.DisplayColor });
-            }
-
-            Console.WriteLine($"{set.UserName} on {host.HostName}:{port}, start page {startPage}");
-            foreach (SetColorMarkupItem colour in page.DisplayColorItems)
-            {
-                MarkupItem item = set.MarkupList.Find(m => m.ID == colour.markupID);
+                var colour = new SetColorMarkupItem { markupID = item.ID, DisplayColor = set.DisplayColor };
+                page.DisplayColorItems.Add(colour);
                 Console.WriteLine($"page {item.PageNumber} {item.ID} {item.Data} {colour.DisplayColor} {item.GetType().Name}");
             }
         }
