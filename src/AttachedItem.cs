@@ -4,9 +4,6 @@ namespace IKCOM
 {
     public class AttachedItem
     {
-        /// <summary>
-        /// CreateDate defaults to DateTime.MinValue if never assigned.
-        /// </summary>
         public string AttachUri { get; set; }
 
         public string Filename { get; set; }
@@ -15,6 +12,9 @@ namespace IKCOM
 
         public string CreateUserName { get; set; }
 
+        /// <summary>
+        /// CreateDate defaults to DateTime.MinValue if never assigned.
+        /// </summary>
         public DateTime CreateDate { get; set; }
     }
 }
