@@ -1,10 +1,10 @@
 namespace IKCOM
 {
+    /// <summary>
+    /// Maps one user to the colour and identity shown for their markups.
+    /// </summary>
     public class DisplayColorInfo
     {
-        /// <summary>
-        /// Maps one user to the colour and identity shown for their markups.
-        /// </summary>
         public string UserID { get; set; }
         public string DisplayColor { get; set; }
         public string Department { get; set; }
